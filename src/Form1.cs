@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -279,6 +280,36 @@ namespace Virtua_Racing_32x_Editor
             InitializeComponent();
             
 
+        }
+
+        /// <summary>
+        /// Swaps the two bytes of a word: the image is big-endian and BinaryReader/BinaryWriter
+        /// are little-endian.
+        /// </summary>
+        private UInt16 ReverseBytes16(UInt16 value)
+        {
+            return (UInt16)((value & 0xFF) << 8 | value >> 8);
+        }
+
+        private UInt32 ReverseBytes32(UInt32 value)
+        {
+            return (value & 0xFF) << 24 | (value & 0xFF00) << 8 | (value & 0xFF0000) >> 8 | value >> 24;
+        }
+
+        /// <summary>
+        /// Index of the first place at or after start where all of pattern stands in source, or -1.
+        /// </summary>
+        private int PatternAt(byte[] source, byte[] pattern, int start)
+        {
+            for (int i = start; i <= source.Length - pattern.Length; i++)
+            {
+                int j = 0;
+                while (j < pattern.Length && source[i + j] == pattern[j])
+                    j++;
+                if (j == pattern.Length)
+                    return i;
+            }
+            return -1;
         }
     }
 }
