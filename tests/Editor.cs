@@ -39,40 +39,46 @@ namespace RomEditor.Tests
         /// <summary>
         /// Clicks a button. Each modal dialog that the click opens gets the next answer: true
         /// accepts, false cancels, a string is typed as the file name and accepted; dialogs past the
-        /// answers are accepted. A dialog still open after 30 seconds is cancelled and fails the test.
+        /// answers are accepted, and an answer that has not closed its dialog in 2 seconds is given
+        /// again. A dialog still open after 30 seconds is closed and fails the test; a click that
+        /// has not returned after 90 seconds ends the test run.
         /// </summary>
         public void Click(string button, params object[] answers)
         {
             var queue = new Queue<object>(answers);
-            var answered = new HashSet<Form>();
+            var choices = new Dictionary<Form, IButtonControl>();
+            var answeredAt = new Dictionary<Form, DateTime>();
             var started = DateTime.Now;
             bool timedOut = false;
             Control target = Get<Button>(button);
             for (Control c = target; c != null; c = c.Parent)
                 if (c is TabPage page)
                     ((TabControl)page.Parent).SelectedTab = page;
+            using (new System.Threading.Timer(_ => Environment.FailFast("a click on " + button + " did not return"), null, 90000, -1))
             using (var timer = new Timer { Interval = 50 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Modal);
-                    if (dialog == null)
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Modal && f.Visible && f.IsHandleCreated);
+                    if (dialog == null || answeredAt.TryGetValue(dialog, out var at) && DateTime.Now - at < TimeSpan.FromSeconds(2))
                         return;
                     if (DateTime.Now - started > TimeSpan.FromSeconds(30))
                     {
                         timedOut = true;
-                        dialog.BeginInvoke((Action)(() => dialog.CancelButton.PerformClick()));
+                        dialog.DialogResult = DialogResult.Cancel;
                         return;
                     }
-                    if (!answered.Add(dialog))
-                        return;
-                    Captions.Add(dialog.Text);
-                    object answer = queue.Count > 0 ? queue.Dequeue() : true;
-                    if (answer is string name)
-                        Controls(dialog).OfType<ComboBox>().First(c => c.Text == Get<SaveFileDialog>("sfd").FileName).Text = name;
-                    var choice = answer as bool? == false ? dialog.CancelButton : dialog.AcceptButton;
+                    if (!choices.ContainsKey(dialog))
+                    {
+                        Captions.Add(dialog.Text);
+                        object answer = queue.Count > 0 ? queue.Dequeue() : true;
+                        if (answer is string name)
+                            Controls(dialog).OfType<ComboBox>().First(c => c.Text == Get<SaveFileDialog>("sfd").FileName).Text = name;
+                        choices[dialog] = answer as bool? == false ? dialog.CancelButton : dialog.AcceptButton;
+                    }
+                    answeredAt[dialog] = DateTime.Now;
                     // Clicked after this Tick returns, so a dialog that the answer opens is answered too.
-                    dialog.BeginInvoke((Action)(() => choice.PerformClick()));
+                    dialog.BeginInvoke((Action)(() => choices[dialog].PerformClick()));
                 };
                 timer.Start();
                 ((Button)target).PerformClick();

@@ -41,12 +41,6 @@ namespace RomEditor.Tests
             return editor;
         }
 
-        static void AssertShowsImage(Editor editor)
-        {
-            foreach (var v in editor.Values)
-                Assert.True(Rom.Value(v.Key) == v.Value.Value, v.Key + " shows " + v.Value.Value);
-        }
-
         /// <summary>Gives every value control a new value that survives a patch and reopening.</summary>
         static Dictionary<string, decimal> EditAll(Editor editor)
         {
@@ -57,10 +51,10 @@ namespace RomEditor.Tests
             return edits;
         }
 
-        static void AssertShows(Editor editor, Dictionary<string, decimal> edits)
+        static void AssertShows(Editor editor, Func<string, decimal> expected)
         {
             foreach (var v in editor.Values)
-                Assert.True(edits[v.Key] == v.Value.Value, v.Key + " shows " + v.Value.Value);
+                Assert.True(expected(v.Key) == v.Value.Value, v.Key + " shows " + v.Value.Value);
         }
 
         static void PatchInPlace(Editor editor, params object[] answers)
@@ -75,7 +69,7 @@ namespace RomEditor.Tests
             string path = Image(Rom.Build());
             var editor = Opened(path);
 
-            AssertShowsImage(editor);
+            AssertShows(editor, k => Rom.Value(k));
             Assert.Equal(path, editor.Get<TextBox>("textBox1").Text);
             Assert.True(editor.Get<CheckBox>("backwardsTracksChkBox").Checked);
             Assert.False(editor.Get<CheckBox>("japanChkBox").Checked);
@@ -100,7 +94,7 @@ namespace RomEditor.Tests
             Assert.True(editor.Get<CheckBox>("japanChkBox").Checked);
             Assert.True(editor.Get<CheckBox>("europeChkBox").Checked);
             Assert.True(editor.Get<CheckBox>("protoChkBox").Checked);
-            AssertShowsImage(editor);
+            AssertShows(editor, k => Rom.Value(k));
         }
 
         [Fact]
@@ -129,7 +123,7 @@ namespace RomEditor.Tests
             string copy = Path.Combine(dir, "game Patched.32x");
             Assert.Equal(0, Rom.Word(File.ReadAllBytes(copy), 398));
             var again = Opened(copy);
-            AssertShows(again, edits);
+            AssertShows(again, k => edits[k]);
             Assert.False(again.Get<CheckBox>("backwardsTracksChkBox").Checked);
         }
 
@@ -142,7 +136,7 @@ namespace RomEditor.Tests
 
             PatchInPlace(editor);
             Assert.Equal(new[] { "Continue patching?...", "Important!" }, editor.Captions.Skip(1));
-            AssertShows(Opened(path), edits);
+            AssertShows(Opened(path), k => edits[k]);
 
             var before = File.ReadAllBytes(path);
             editor.Get<NumericUpDown>("boostStockNUD").Value = 1;
