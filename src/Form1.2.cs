@@ -94,7 +94,7 @@ namespace Virtua_Racing_32x_Editor
                     b.BaseStream.Position = 100396;
                     // Boost is stored scaled by 16, for example 5 -> 80. A decimal-to-UInt16 cast
                     // throws OverflowException when the result is above 65535, so boost must stay
-                    // at or below 4095.
+                    // below 4096.
                     b.Write(ReverseBytes16((UInt16)(boostFormulaNUD.Value * 16)));//need to write it as ushort and multiply value x16 to match other fields
                     b.BaseStream.Position = 100392;
                     b.Write(ReverseBytes16((UInt16)(windFormulaNUD.Value)));//this wasn't really effecting anything

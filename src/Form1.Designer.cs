@@ -12,10 +12,11 @@ namespace Virtua_Racing_32x_Editor
                 japanChkBox.Checked = false;
                 europeChkBox.Checked = false;
                 protoChkBox.Checked = false;
+                textBox1.Text = "";
                 using (BinaryReader br = new BinaryReader(System.IO.File.OpenRead(ofd.FileName)))
                 {
                     br.BaseStream.Position = 290;
-                    if (ReverseBytes32(br.ReadUInt32()) != 1378763864)
+                    if (br.BaseStream.Length < 294 || ReverseBytes32(br.ReadUInt32()) != 1378763864)
                     {
                         MessageBox.Show(
                               "Looks like you have the wrong file, please open a Virtua Racing Deluxe Sega 32x ROM."
@@ -51,14 +52,14 @@ namespace Virtua_Racing_32x_Editor
                     if (!japanChkBox.Checked)
                     {
                         br.BaseStream.Position = 100396;
-                        boostFormulaNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostFormulaNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 100392;
                         windFormulaNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 100394;
                         handling1FormulaNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //Stock Records
                         br.BaseStream.Position = 100444;
-                        boostStockNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostStockNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 100440;
                         windStockNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 100454;
@@ -71,7 +72,7 @@ namespace Virtua_Racing_32x_Editor
                         sensitivityStockNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //Proto Records
                         br.BaseStream.Position = 100492;
-                        boostProtoNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostProtoNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 100488;
                         windProtoNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 100502;
@@ -84,97 +85,97 @@ namespace Virtua_Racing_32x_Editor
                         sensitivityProtoNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //CpuSpeedFormula
                         br.BaseStream.Position = 1277598;
-                        cpuSpeedFormula1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277600;
-                        cpuSpeedFormula2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277602;
-                        cpuSpeedFormula3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277604;
-                        cpuSpeedFormula4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277606;
-                        cpuSpeedFormula5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277608;
-                        cpuSpeedFormula6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277610;
-                        cpuSpeedFormula7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277612;
-                        cpuSpeedFormula8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277614;
-                        cpuSpeedFormula9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277616;
-                        cpuSpeedFormula10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277618;
-                        cpuSpeedFormula11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277620;
-                        cpuSpeedFormula12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277622;
-                        cpuSpeedFormula13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277624;
-                        cpuSpeedFormula14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277626;
-                        cpuSpeedFormula15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuSpeedStock
                         br.BaseStream.Position = 1277694;
-                        cpuSpeedStock1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277696;
-                        cpuSpeedStock2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277698;
-                        cpuSpeedStock3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277700;
-                        cpuSpeedStock4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277702;
-                        cpuSpeedStock5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277704;
-                        cpuSpeedStock6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277706;
-                        cpuSpeedStock7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277708;
-                        cpuSpeedStock8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277710;
-                        cpuSpeedStock9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277712;
-                        cpuSpeedStock10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277714;
-                        cpuSpeedStock11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277716;
-                        cpuSpeedStock12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277718;
-                        cpuSpeedStock13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277720;
-                        cpuSpeedStock14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277722;
-                        cpuSpeedStock15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuSpeedProto
                         br.BaseStream.Position = 1277790;
-                        cpuSpeedProto1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277792;
-                        cpuSpeedProto2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277794;
-                        cpuSpeedProto3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277796;
-                        cpuSpeedProto4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277798;
-                        cpuSpeedProto5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277800;
-                        cpuSpeedProto6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277802;
-                        cpuSpeedProto7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277804;
-                        cpuSpeedProto8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277806;
-                        cpuSpeedProto9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277808;
-                        cpuSpeedProto10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277810;
-                        cpuSpeedProto11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277812;
-                        cpuSpeedProto12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277814;
-                        cpuSpeedProto13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277816;
-                        cpuSpeedProto14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1277818;
-                        cpuSpeedProto15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuStart
                         br.BaseStream.Position = 100417;
                         cpuStartFormulaNUD.Value = br.ReadByte();
@@ -232,14 +233,14 @@ namespace Virtua_Racing_32x_Editor
                     else if (japanChkBox.Checked)//Japan
                     {
                         br.BaseStream.Position = 104492;
-                        boostFormulaNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostFormulaNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 104488;
                         windFormulaNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 104490;
                         handling1FormulaNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //Stock Records
                         br.BaseStream.Position = 104540;
-                        boostStockNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostStockNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 104536;
                         windStockNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 104550;
@@ -252,7 +253,7 @@ namespace Virtua_Racing_32x_Editor
                         sensitivityStockNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //Proto Records
                         br.BaseStream.Position = 104588;
-                        boostProtoNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16;
+                        boostProtoNUD.Value = ReverseBytes16(br.ReadUInt16()) / 16m;
                         br.BaseStream.Position = 104584;
                         windProtoNUD.Value = ReverseBytes16(br.ReadUInt16());
                         br.BaseStream.Position = 104598;
@@ -265,97 +266,97 @@ namespace Virtua_Racing_32x_Editor
                         sensitivityProtoNUD.Value = ReverseBytes16(br.ReadUInt16());
                         //CpuSpeedFormula
                         br.BaseStream.Position = 1310366;
-                        cpuSpeedFormula1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310368;
-                        cpuSpeedFormula2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310370;
-                        cpuSpeedFormula3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310372;
-                        cpuSpeedFormula4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310374;
-                        cpuSpeedFormula5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310376;
-                        cpuSpeedFormula6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310378;
-                        cpuSpeedFormula7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310380;
-                        cpuSpeedFormula8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310382;
-                        cpuSpeedFormula9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310384;
-                        cpuSpeedFormula10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310386;
-                        cpuSpeedFormula11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310388;
-                        cpuSpeedFormula12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310390;
-                        cpuSpeedFormula13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310392;
-                        cpuSpeedFormula14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310394;
-                        cpuSpeedFormula15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedFormula15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuSpeedStock
                         br.BaseStream.Position = 1310462;
-                        cpuSpeedStock1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310464;
-                        cpuSpeedStock2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310466;
-                        cpuSpeedStock3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310468;
-                        cpuSpeedStock4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310470;
-                        cpuSpeedStock5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310472;
-                        cpuSpeedStock6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310474;
-                        cpuSpeedStock7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310476;
-                        cpuSpeedStock8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310478;
-                        cpuSpeedStock9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310480;
-                        cpuSpeedStock10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310482;
-                        cpuSpeedStock11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310484;
-                        cpuSpeedStock12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310486;
-                        cpuSpeedStock13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310488;
-                        cpuSpeedStock14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310490;
-                        cpuSpeedStock15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedStock15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuSpeedProto
                         br.BaseStream.Position = 1310558;
-                        cpuSpeedProto1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto1NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310560;
-                        cpuSpeedProto2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto2NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310562;
-                        cpuSpeedProto3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto3NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310564;
-                        cpuSpeedProto4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto4NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310566;
-                        cpuSpeedProto5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto5NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310568;
-                        cpuSpeedProto6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto6NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310570;
-                        cpuSpeedProto7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto7NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310572;
-                        cpuSpeedProto8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto8NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310574;
-                        cpuSpeedProto9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto9NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310576;
-                        cpuSpeedProto10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto10NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310578;
-                        cpuSpeedProto11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto11NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310580;
-                        cpuSpeedProto12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto12NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310582;
-                        cpuSpeedProto13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto13NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310584;
-                        cpuSpeedProto14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto14NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         br.BaseStream.Position = 1310586;
-                        cpuSpeedProto15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256;
+                        cpuSpeedProto15NUD.Value = ReverseBytes16(br.ReadUInt16()) * 72 / 256m;
                         //CpuStart
                         br.BaseStream.Position = 104513;
                         cpuStartFormulaNUD.Value = br.ReadByte();
@@ -1072,10 +1073,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.boostFormulaNUD.Location = new System.Drawing.Point(130, 25);
             this.boostFormulaNUD.Maximum = new decimal(new int[] {
-            4095,
+            40959375,
             0,
             0,
-            0});
+            262144});
             this.boostFormulaNUD.Name = "boostFormulaNUD";
             this.boostFormulaNUD.Size = new System.Drawing.Size(65, 20);
             this.boostFormulaNUD.TabIndex = 1;
@@ -1152,10 +1153,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.boostStockNUD.Location = new System.Drawing.Point(130, 25);
             this.boostStockNUD.Maximum = new decimal(new int[] {
-            4095,
+            40959375,
             0,
             0,
-            0});
+            262144});
             this.boostStockNUD.Name = "boostStockNUD";
             this.boostStockNUD.Size = new System.Drawing.Size(65, 20);
             this.boostStockNUD.TabIndex = 1;
@@ -1292,10 +1293,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.boostProtoNUD.Location = new System.Drawing.Point(130, 25);
             this.boostProtoNUD.Maximum = new decimal(new int[] {
-            4095,
+            40959375,
             0,
             0,
-            0});
+            262144});
             this.boostProtoNUD.Name = "boostProtoNUD";
             this.boostProtoNUD.Size = new System.Drawing.Size(65, 20);
             this.boostProtoNUD.TabIndex = 1;
@@ -1498,10 +1499,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula1NUD.Location = new System.Drawing.Point(100, 25);
             this.cpuSpeedFormula1NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula1NUD.Name = "cpuSpeedFormula1NUD";
             this.cpuSpeedFormula1NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula1NUD.TabIndex = 1;
@@ -1510,10 +1511,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula2NUD.Location = new System.Drawing.Point(167, 25);
             this.cpuSpeedFormula2NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula2NUD.Name = "cpuSpeedFormula2NUD";
             this.cpuSpeedFormula2NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula2NUD.TabIndex = 2;
@@ -1522,10 +1523,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula3NUD.Location = new System.Drawing.Point(234, 25);
             this.cpuSpeedFormula3NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula3NUD.Name = "cpuSpeedFormula3NUD";
             this.cpuSpeedFormula3NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula3NUD.TabIndex = 3;
@@ -1534,10 +1535,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula4NUD.Location = new System.Drawing.Point(301, 25);
             this.cpuSpeedFormula4NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula4NUD.Name = "cpuSpeedFormula4NUD";
             this.cpuSpeedFormula4NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula4NUD.TabIndex = 4;
@@ -1546,10 +1547,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula5NUD.Location = new System.Drawing.Point(368, 25);
             this.cpuSpeedFormula5NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula5NUD.Name = "cpuSpeedFormula5NUD";
             this.cpuSpeedFormula5NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula5NUD.TabIndex = 5;
@@ -1566,10 +1567,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula6NUD.Location = new System.Drawing.Point(100, 53);
             this.cpuSpeedFormula6NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula6NUD.Name = "cpuSpeedFormula6NUD";
             this.cpuSpeedFormula6NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula6NUD.TabIndex = 7;
@@ -1578,10 +1579,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula7NUD.Location = new System.Drawing.Point(167, 53);
             this.cpuSpeedFormula7NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula7NUD.Name = "cpuSpeedFormula7NUD";
             this.cpuSpeedFormula7NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula7NUD.TabIndex = 8;
@@ -1590,10 +1591,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula8NUD.Location = new System.Drawing.Point(234, 53);
             this.cpuSpeedFormula8NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula8NUD.Name = "cpuSpeedFormula8NUD";
             this.cpuSpeedFormula8NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula8NUD.TabIndex = 9;
@@ -1602,10 +1603,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula9NUD.Location = new System.Drawing.Point(301, 53);
             this.cpuSpeedFormula9NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula9NUD.Name = "cpuSpeedFormula9NUD";
             this.cpuSpeedFormula9NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula9NUD.TabIndex = 10;
@@ -1614,10 +1615,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula10NUD.Location = new System.Drawing.Point(368, 53);
             this.cpuSpeedFormula10NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula10NUD.Name = "cpuSpeedFormula10NUD";
             this.cpuSpeedFormula10NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula10NUD.TabIndex = 11;
@@ -1634,10 +1635,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula11NUD.Location = new System.Drawing.Point(100, 81);
             this.cpuSpeedFormula11NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula11NUD.Name = "cpuSpeedFormula11NUD";
             this.cpuSpeedFormula11NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula11NUD.TabIndex = 13;
@@ -1646,10 +1647,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula12NUD.Location = new System.Drawing.Point(167, 81);
             this.cpuSpeedFormula12NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula12NUD.Name = "cpuSpeedFormula12NUD";
             this.cpuSpeedFormula12NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula12NUD.TabIndex = 14;
@@ -1658,10 +1659,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula13NUD.Location = new System.Drawing.Point(234, 81);
             this.cpuSpeedFormula13NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula13NUD.Name = "cpuSpeedFormula13NUD";
             this.cpuSpeedFormula13NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula13NUD.TabIndex = 15;
@@ -1670,10 +1671,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula14NUD.Location = new System.Drawing.Point(301, 81);
             this.cpuSpeedFormula14NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula14NUD.Name = "cpuSpeedFormula14NUD";
             this.cpuSpeedFormula14NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula14NUD.TabIndex = 16;
@@ -1682,10 +1683,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedFormula15NUD.Location = new System.Drawing.Point(368, 81);
             this.cpuSpeedFormula15NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedFormula15NUD.Name = "cpuSpeedFormula15NUD";
             this.cpuSpeedFormula15NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedFormula15NUD.TabIndex = 17;
@@ -1728,10 +1729,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock1NUD.Location = new System.Drawing.Point(100, 25);
             this.cpuSpeedStock1NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock1NUD.Name = "cpuSpeedStock1NUD";
             this.cpuSpeedStock1NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock1NUD.TabIndex = 1;
@@ -1740,10 +1741,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock2NUD.Location = new System.Drawing.Point(167, 25);
             this.cpuSpeedStock2NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock2NUD.Name = "cpuSpeedStock2NUD";
             this.cpuSpeedStock2NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock2NUD.TabIndex = 2;
@@ -1752,10 +1753,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock3NUD.Location = new System.Drawing.Point(234, 25);
             this.cpuSpeedStock3NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock3NUD.Name = "cpuSpeedStock3NUD";
             this.cpuSpeedStock3NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock3NUD.TabIndex = 3;
@@ -1764,10 +1765,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock4NUD.Location = new System.Drawing.Point(301, 25);
             this.cpuSpeedStock4NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock4NUD.Name = "cpuSpeedStock4NUD";
             this.cpuSpeedStock4NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock4NUD.TabIndex = 4;
@@ -1776,10 +1777,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock5NUD.Location = new System.Drawing.Point(368, 25);
             this.cpuSpeedStock5NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock5NUD.Name = "cpuSpeedStock5NUD";
             this.cpuSpeedStock5NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock5NUD.TabIndex = 5;
@@ -1796,10 +1797,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock6NUD.Location = new System.Drawing.Point(100, 53);
             this.cpuSpeedStock6NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock6NUD.Name = "cpuSpeedStock6NUD";
             this.cpuSpeedStock6NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock6NUD.TabIndex = 7;
@@ -1808,10 +1809,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock7NUD.Location = new System.Drawing.Point(167, 53);
             this.cpuSpeedStock7NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock7NUD.Name = "cpuSpeedStock7NUD";
             this.cpuSpeedStock7NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock7NUD.TabIndex = 8;
@@ -1820,10 +1821,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock8NUD.Location = new System.Drawing.Point(234, 53);
             this.cpuSpeedStock8NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock8NUD.Name = "cpuSpeedStock8NUD";
             this.cpuSpeedStock8NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock8NUD.TabIndex = 9;
@@ -1832,10 +1833,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock9NUD.Location = new System.Drawing.Point(301, 53);
             this.cpuSpeedStock9NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock9NUD.Name = "cpuSpeedStock9NUD";
             this.cpuSpeedStock9NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock9NUD.TabIndex = 10;
@@ -1844,10 +1845,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock10NUD.Location = new System.Drawing.Point(368, 53);
             this.cpuSpeedStock10NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock10NUD.Name = "cpuSpeedStock10NUD";
             this.cpuSpeedStock10NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock10NUD.TabIndex = 11;
@@ -1864,10 +1865,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock11NUD.Location = new System.Drawing.Point(100, 81);
             this.cpuSpeedStock11NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock11NUD.Name = "cpuSpeedStock11NUD";
             this.cpuSpeedStock11NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock11NUD.TabIndex = 13;
@@ -1876,10 +1877,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock12NUD.Location = new System.Drawing.Point(167, 81);
             this.cpuSpeedStock12NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock12NUD.Name = "cpuSpeedStock12NUD";
             this.cpuSpeedStock12NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock12NUD.TabIndex = 14;
@@ -1888,10 +1889,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock13NUD.Location = new System.Drawing.Point(234, 81);
             this.cpuSpeedStock13NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock13NUD.Name = "cpuSpeedStock13NUD";
             this.cpuSpeedStock13NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock13NUD.TabIndex = 15;
@@ -1900,10 +1901,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock14NUD.Location = new System.Drawing.Point(301, 81);
             this.cpuSpeedStock14NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock14NUD.Name = "cpuSpeedStock14NUD";
             this.cpuSpeedStock14NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock14NUD.TabIndex = 16;
@@ -1912,10 +1913,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedStock15NUD.Location = new System.Drawing.Point(368, 81);
             this.cpuSpeedStock15NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedStock15NUD.Name = "cpuSpeedStock15NUD";
             this.cpuSpeedStock15NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedStock15NUD.TabIndex = 17;
@@ -1958,10 +1959,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto1NUD.Location = new System.Drawing.Point(100, 25);
             this.cpuSpeedProto1NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto1NUD.Name = "cpuSpeedProto1NUD";
             this.cpuSpeedProto1NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto1NUD.TabIndex = 1;
@@ -1970,10 +1971,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto2NUD.Location = new System.Drawing.Point(167, 25);
             this.cpuSpeedProto2NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto2NUD.Name = "cpuSpeedProto2NUD";
             this.cpuSpeedProto2NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto2NUD.TabIndex = 2;
@@ -1982,10 +1983,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto3NUD.Location = new System.Drawing.Point(234, 25);
             this.cpuSpeedProto3NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto3NUD.Name = "cpuSpeedProto3NUD";
             this.cpuSpeedProto3NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto3NUD.TabIndex = 3;
@@ -1994,10 +1995,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto4NUD.Location = new System.Drawing.Point(301, 25);
             this.cpuSpeedProto4NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto4NUD.Name = "cpuSpeedProto4NUD";
             this.cpuSpeedProto4NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto4NUD.TabIndex = 4;
@@ -2006,10 +2007,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto5NUD.Location = new System.Drawing.Point(368, 25);
             this.cpuSpeedProto5NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto5NUD.Name = "cpuSpeedProto5NUD";
             this.cpuSpeedProto5NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto5NUD.TabIndex = 5;
@@ -2026,10 +2027,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto6NUD.Location = new System.Drawing.Point(100, 53);
             this.cpuSpeedProto6NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto6NUD.Name = "cpuSpeedProto6NUD";
             this.cpuSpeedProto6NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto6NUD.TabIndex = 7;
@@ -2038,10 +2039,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto7NUD.Location = new System.Drawing.Point(167, 53);
             this.cpuSpeedProto7NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto7NUD.Name = "cpuSpeedProto7NUD";
             this.cpuSpeedProto7NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto7NUD.TabIndex = 8;
@@ -2050,10 +2051,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto8NUD.Location = new System.Drawing.Point(234, 53);
             this.cpuSpeedProto8NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto8NUD.Name = "cpuSpeedProto8NUD";
             this.cpuSpeedProto8NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto8NUD.TabIndex = 9;
@@ -2062,10 +2063,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto9NUD.Location = new System.Drawing.Point(301, 53);
             this.cpuSpeedProto9NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto9NUD.Name = "cpuSpeedProto9NUD";
             this.cpuSpeedProto9NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto9NUD.TabIndex = 10;
@@ -2074,10 +2075,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto10NUD.Location = new System.Drawing.Point(368, 53);
             this.cpuSpeedProto10NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto10NUD.Name = "cpuSpeedProto10NUD";
             this.cpuSpeedProto10NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto10NUD.TabIndex = 11;
@@ -2094,10 +2095,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto11NUD.Location = new System.Drawing.Point(100, 81);
             this.cpuSpeedProto11NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto11NUD.Name = "cpuSpeedProto11NUD";
             this.cpuSpeedProto11NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto11NUD.TabIndex = 13;
@@ -2106,10 +2107,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto12NUD.Location = new System.Drawing.Point(167, 81);
             this.cpuSpeedProto12NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto12NUD.Name = "cpuSpeedProto12NUD";
             this.cpuSpeedProto12NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto12NUD.TabIndex = 14;
@@ -2118,10 +2119,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto13NUD.Location = new System.Drawing.Point(234, 81);
             this.cpuSpeedProto13NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto13NUD.Name = "cpuSpeedProto13NUD";
             this.cpuSpeedProto13NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto13NUD.TabIndex = 15;
@@ -2130,10 +2131,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto14NUD.Location = new System.Drawing.Point(301, 81);
             this.cpuSpeedProto14NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto14NUD.Name = "cpuSpeedProto14NUD";
             this.cpuSpeedProto14NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto14NUD.TabIndex = 16;
@@ -2142,10 +2143,10 @@ namespace Virtua_Racing_32x_Editor
             // 
             this.cpuSpeedProto15NUD.Location = new System.Drawing.Point(368, 81);
             this.cpuSpeedProto15NUD.Maximum = new decimal(new int[] {
-            18431,
+            1843171875,
             0,
             0,
-            0});
+            327680});
             this.cpuSpeedProto15NUD.Name = "cpuSpeedProto15NUD";
             this.cpuSpeedProto15NUD.Size = new System.Drawing.Size(62, 20);
             this.cpuSpeedProto15NUD.TabIndex = 17;

@@ -105,6 +105,13 @@ namespace RomEditor.Tests
             Assert.Equal(new[] { "Error" }, editor.Captions.Skip(1));
             Assert.Equal("", editor.Get<TextBox>("textBox1").Text);
             Assert.All(editor.Values.Values, n => Assert.Equal(n.Minimum, n.Value));
+
+            var after = Opened(Image(Rom.Build()));
+            after.Open(Image(new byte[100], "notes.txt"));
+            after.Open(Path.Combine(dir, "other.bin"));
+            PatchInPlace(after);
+            Assert.Equal(new[] { "Error", "Error", "Error" }, after.Captions.Where(c => c != "Open"));
+            Assert.Equal(new byte[0x140000], File.ReadAllBytes(Path.Combine(dir, "other.bin")));
         }
 
         [Fact]
@@ -143,6 +150,17 @@ namespace RomEditor.Tests
             PatchInPlace(editor, false);
             Assert.Equal("Patching canceled...", editor.Captions.Last());
             Assert.Equal(before, File.ReadAllBytes(path));
+
+            var rom = Rom.Build();
+            Rom.Word(rom, Rom.Speeds(false), 641);
+            Rom.Word(rom, Rom.Records(false) + 4, 85);
+            path = Image(rom, "odd.32x");
+            editor = Opened(path);
+            editor.Get<NumericUpDown>("cpuSpeedStock1NUD").Value = 190;
+            PatchInPlace(editor);
+            Assert.Equal(641, Rom.Word(File.ReadAllBytes(path), Rom.Speeds(false)));
+            Assert.Equal(85, Rom.Word(File.ReadAllBytes(path), Rom.Records(false) + 4));
+            Assert.Equal("190", Opened(path).Get<NumericUpDown>("cpuSpeedStock1NUD").Text);
         }
 
         [Fact]
