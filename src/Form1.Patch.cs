@@ -973,17 +973,17 @@ namespace Virtua_Racing_32x_Editor
                     b.BaseStream.Position = offsetAddress + 5;
                     if (backwardsTracksChkBox.Checked == true)
                     {
-                        b.Write(ReverseBytes16((UInt16)(0x4E71)));//Enabled - 4E71
+                        b.Write(ReverseBytes16(0x4E71));//Enabled - 4E71
                     }
                     if (backwardsTracksChkBox.Checked == false)
                     {
                         if (protoChkBox.Checked == true)
                         {
-                            b.Write(ReverseBytes16((UInt16)(0x6736)));//Proto track disabled - 6736
+                            b.Write(ReverseBytes16(0x6736));//Proto track disabled - 6736
                         }
                         if (protoChkBox.Checked == false)
                         {
-                            b.Write(ReverseBytes16((UInt16)(0x6748)));//Proto track enabled - 6748
+                            b.Write(ReverseBytes16(0x6748));//Proto track enabled - 6748
                         }
                     }
 
